@@ -1,0 +1,783 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+using Newtonsoft.Json.Linq;
+
+using WoT_Monitor.Properties;
+
+namespace WoT_Monitor
+{
+	public class ClanBattles : Form
+	{
+		/// <summary>
+		/// One scheduled battle. time is in Unix seconds, with 0 meaning no time.
+		/// </summary>
+		public struct Battle
+		{
+			public string[] provinces;
+
+			public bool started;
+
+			public string privateClanData;
+
+			public long time;
+
+			public string arena;
+
+			public string arena_local;
+
+			public string type;
+		}
+
+		/// <summary>
+		/// This flag is set by the constructor and cleared only in FormClosed.
+		/// </summary>
+		public static bool isOpened;
+
+		private List<Battle> battlesList = new List<Battle>();
+
+		private System.Media.SoundPlayer simpleSound;
+
+		private bool isPlaying;
+
+		private IContainer components;
+
+		private DataGridView dataGridView1;
+
+		private Timer start_timer;
+
+		private StatusStrip statusStrip1;
+
+		private ToolStripStatusLabel toolStripStatusLabel1;
+
+		private ComboBox comboBox1;
+
+		private Label label1;
+
+		private Label label2;
+
+		private CheckBox checkBox1;
+
+		private ComboBox comboBox2;
+
+		private Label label3;
+
+		private Button button1;
+
+		private GroupBox groupBox1;
+
+		private PictureBox play_btn;
+
+		private Button button2;
+
+		private DataGridViewTextBoxColumn Date;
+
+		private DataGridViewTextBoxColumn Time;
+
+		private DataGridViewTextBoxColumn Type;
+
+		private DataGridViewTextBoxColumn Province;
+
+		private DataGridViewTextBoxColumn Map;
+
+		private Timer min1_timer;
+
+		private Timer min15_timer;
+
+		public ClanBattles()
+		{
+			this.InitializeComponent();
+			ClanBattles.isOpened = true;
+			try
+			{
+				settingsManager.setSubfolder("Settings");
+				string text = settingsManager.read("alarmsound");
+				// A null result means the setting was never saved, so the designer default stays.
+				if (text != null)
+				{
+					// Setting SelectedIndex raises the changed handler, which writes the same
+					// value back.
+					this.comboBox2.SelectedIndex = Convert.ToInt32(text);
+				}
+				text = settingsManager.read("alarmtimeout");
+				if (text != null)
+				{
+					this.comboBox1.SelectedIndex = Convert.ToInt32(text);
+				}
+				text = settingsManager.read("alarm");
+				if (text == "1")
+				{
+					// Setting Checked raises CheckedChanged only on a change. Leaving it false
+					// keeps comboBox1 and button1 disabled as the designer set them.
+					this.checkBox1.Checked = true;
+				}
+				else
+				{
+					this.checkBox1.Checked = false;
+				}
+				this.translateAllTexts();
+				if (wgApi.myAccountInfo != null && wgApi.myAccountInfo.clanId != null && wgApi.myAccountInfo.clanId != "" && Convert.ToInt32(wgApi.myAccountInfo.clanId) > 0)
+				{
+					this.battlesList.Clear();
+					this.dataGridView1.Rows.Clear();
+					this.toolStripStatusLabel1.Text = utils.ds_translations.Tables[0].Rows[20][utils.currentLanguage].ToString();
+					this.button2.Enabled = false;
+					this.Cursor = Cursors.WaitCursor;
+					// The load starts from start_timer, which runs on the UI thread after 500 ms.
+					this.start_timer.Enabled = true;
+				}
+				else
+				{
+					this.Cursor = Cursors.Default;
+					this.toolStripStatusLabel1.Text = "";
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void ClanBattles_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			ClanBattles.isOpened = false;
+		}
+
+		public void translateAllTexts()
+		{
+			this.Text = utils.ds_translations.Tables[0].Rows[113][utils.currentLanguage].ToString();
+			this.dataGridView1.Columns["Date"].HeaderText = utils.ds_translations.Tables[0].Rows[114][utils.currentLanguage].ToString();
+			this.dataGridView1.Columns["Time"].HeaderText = utils.ds_translations.Tables[0].Rows[115][utils.currentLanguage].ToString();
+			this.dataGridView1.Columns["Type"].HeaderText = utils.ds_translations.Tables[0].Rows[116][utils.currentLanguage].ToString();
+			this.dataGridView1.Columns["Province"].HeaderText = utils.ds_translations.Tables[0].Rows[117][utils.currentLanguage].ToString();
+			this.dataGridView1.Columns["Map"].HeaderText = utils.ds_translations.Tables[0].Rows[118][utils.currentLanguage].ToString();
+			this.groupBox1.Text = utils.ds_translations.Tables[0].Rows[119][utils.currentLanguage].ToString();
+
+			this.label1.Text = utils.ds_translations.Tables[0].Rows[120][utils.currentLanguage].ToString();
+			this.label2.Text = utils.ds_translations.Tables[0].Rows[121][utils.currentLanguage].ToString();
+			this.label3.Text = utils.ds_translations.Tables[0].Rows[122][utils.currentLanguage].ToString();
+			this.button1.Text = utils.ds_translations.Tables[0].Rows[91][utils.currentLanguage].ToString();
+			this.button2.Text = utils.ds_translations.Tables[0].Rows[25][utils.currentLanguage].ToString();
+			this.checkBox1.Text = utils.ds_translations.Tables[0].Rows[123][utils.currentLanguage].ToString();
+		}
+
+		public void getMapsInfo()
+		{
+			try
+			{
+                var jsonMapsInfo = wgApi.getInfo(wgApi.myAccountInfo.region, "", 3);
+				if (jsonMapsInfo == null || jsonMapsInfo.Length == 0)
+				{
+					return;
+				}
+				JObject joMapsInfo = JObject.Parse(jsonMapsInfo);
+				if ((string)joMapsInfo["status"] != "ok")
+				{
+					return;
+				}
+				IList<string> items = ((IEnumerable<JToken>)joMapsInfo["data"]).Select((JToken c) => (string)c["map_id"]).ToList<string>();
+
+                foreach (string map_i in items)
+				{
+                    var jsonClanPlan = wgApi.getInfo(wgApi.myAccountInfo.region, map_i, 4);
+					JObject joClanPlan = JObject.Parse(jsonClanPlan);
+					if ((string)joClanPlan["status"] != "ok")
+					{
+						continue;
+					}
+					// The plan data is keyed by the clan id as text.
+					JToken dataClanPlan = joClanPlan["data"][string.Format("{0}", wgApi.myAccountInfo.clanId)];
+					for (int i = 0; i < ((IEnumerable<JToken>)dataClanPlan).Count<JToken>(); i++)
+					{
+						Battle btl = default(Battle);
+						int provincesCount = ((IEnumerable<JToken>)dataClanPlan[i]["provinces"]).Count<JToken>();
+						btl.provinces = new string[provincesCount];
+						for (int j = 0; j < provincesCount; j++)
+						{
+							string pr_id = (string)dataClanPlan[i]["provinces"][j];
+							string jsonClanPlanInfo = wgApi.getInfo(wgApi.myAccountInfo.region, map_i, 5);
+							JObject joClanPanInfo = JObject.Parse(jsonClanPlanInfo);
+							if ((string)joClanPanInfo["status"] != "ok")
+							{
+								// A failed lookup leaves this province slot null.
+								continue;
+							}
+							btl.provinces[j] = (string)joClanPanInfo["data"][pr_id]["province_i18n"];
+						}
+						btl.started = Convert.ToBoolean((object)dataClanPlan[i]["started"]);
+						btl.privateClanData = (string)dataClanPlan[i]["private"];
+						btl.time = Convert.ToInt64((object)dataClanPlan[i]["time"]);
+						btl.arena = (string)dataClanPlan[i]["arenas"][0]["name"];
+						btl.arena_local = (string)dataClanPlan[i]["arenas"][0]["name_i18n"];
+						if ((string)dataClanPlan[i]["type"] == "for_province")
+						{
+							btl.type = utils.ds_translations.Tables[0].Rows[50][utils.currentLanguage].ToString();
+						}
+						else if ((string)dataClanPlan[i]["type"] == "meeting_engagement")
+						{
+							btl.type = utils.ds_translations.Tables[0].Rows[51][utils.currentLanguage].ToString();
+						}
+						else if ((string)dataClanPlan[i]["type"] == "landing")
+						{
+							btl.type = utils.ds_translations.Tables[0].Rows[52][utils.currentLanguage].ToString();
+						}
+						else
+						{
+							// Unrecognised battle types are shown with the raw string from the
+							// service.
+							btl.type = (string)dataClanPlan[i]["type"];
+						}
+						string theMonth = "";
+						string theDate = "";
+						string theTime = "";
+						// A zero time leaves the date and time cells blank. min1_timer_Tick also
+						// skips such battles.
+						if (btl.time != 0L)
+						{
+							// time is in Unix seconds. For example, 1500 becomes 1500000 ms after
+							// the epoch, in UTC, before conversion to local time.
+							DateTime utc_date = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds((double)(btl.time * 1000L));
+							DateTime local_date = utc_date.ToLocalTime();
+							theMonth = CultureInfo.CurrentCulture.DateTimeFormat.GetMonthName(local_date.Month);
+							theDate = string.Concat(new object[]{local_date.DayOfWeek,", ",theMonth," ",local_date.Day,", ",local_date.Year});
+							// Parts are not zero-padded, so 9 h 5 min shows as "9:5".
+							theTime = local_date.TimeOfDay.Hours + ":" + local_date.TimeOfDay.Minutes;
+						}
+						battlesList.Add(btl);
+						// Only the first province is shown. An empty provinces array throws here,
+						// and the outer catch then ends the whole load.
+						dataGridView1.Rows.Add(new object[]{theDate, theTime, btl.type,btl.provinces[0],btl.arena_local});
+					}
+				}
+			}
+			catch (Exception)
+			{
+			}
+			// This runs after success or any exception, so the cursor and the Refresh button are
+			// always restored.
+			this.Cursor = Cursors.Default;
+			this.toolStripStatusLabel1.Text = "";
+			this.button2.Enabled = true;
+		}
+
+		private void start_timer_Tick(object sender, EventArgs e)
+		{
+			// The timer is disabled first so each refresh loads only once.
+			this.start_timer.Enabled = false;
+			this.getMapsInfo();
+		}
+
+		private void button1_MouseEnter(object sender, EventArgs e)
+		{
+			((Button)sender).BackColor = Color.Red;
+		}
+
+		private void button1_MouseLeave(object sender, EventArgs e)
+		{
+			((Button)sender).BackColor = Color.Transparent;
+		}
+
+		private void checkBox1_CheckedChanged(object sender, EventArgs e)
+		{
+			settingsManager.setSubfolder("Settings");
+			if (this.checkBox1.Checked)
+			{
+				settingsManager.write("alarm", "1");
+				this.comboBox1.Enabled = true;
+				this.button1.Enabled = true;
+			}
+			else
+			{
+				settingsManager.write("alarm", "0");
+				this.comboBox1.Enabled = false;
+				this.button1.Enabled = false;
+			}
+		}
+
+		private void playLoopSound()
+		{
+			try
+			{
+				// The item text names the file. For example, item "3" loads sounds\3.wav beside
+				// the executable.
+				string path = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\sounds\\" + this.comboBox2.SelectedItem.ToString() + ".wav";
+				this.simpleSound = new System.Media.SoundPlayer(path);
+				this.simpleSound.PlayLooping();
+			}
+			catch (Exception ex)
+			{
+				System.Windows.Forms.MessageBox.Show(ex.Message, "WoT Monitor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			}
+		}
+
+		private void button1_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				// When nothing is playing, the click returns without refreshing. After a stop, the
+				// list is reloaded.
+				if (this.isPlaying)
+				{
+					this.simpleSound.Stop();
+					this.isPlaying = false;
+				}
+				else
+				{
+					return;
+				}
+			}
+			catch (Exception ex)
+			{
+				System.Windows.Forms.MessageBox.Show(ex.Message, "WoT Monitor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			}
+			try
+			{
+				// button2_Click ignores its arguments, so nulls are passed.
+				this.button2_Click(null, null);
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void play_btn_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				if (!this.isPlaying)
+				{
+					this.play_btn.Image = Resources.stop_icon;
+					this.playLoopSound();
+					this.isPlaying = true;
+				}
+				else
+				{
+					this.play_btn.Image = Resources.play_icon;
+					this.simpleSound.Stop();
+					this.isPlaying = false;
+				}
+			}
+			catch (Exception ex)
+			{
+				System.Windows.Forms.MessageBox.Show(ex.Message, "WoT Monitor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			}
+		}
+
+		private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			try
+			{
+				settingsManager.setSubfolder("Settings");
+				settingsManager.write("alarmsound", this.comboBox2.SelectedIndex.ToString());
+				// The loop is stopped so the next play uses the newly chosen file.
+				if (this.isPlaying)
+				{
+					this.play_btn.Image = Resources.play_icon;
+					this.simpleSound.Stop();
+					this.isPlaying = false;
+				}
+			}
+			catch (Exception ex)
+			{
+				System.Windows.Forms.MessageBox.Show(ex.Message, "WoT Monitor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			}
+		}
+
+		private void button2_MouseEnter(object sender, EventArgs e)
+		{
+			((Button)sender).BackColor = Color.Red;
+		}
+
+		private void button2_MouseLeave(object sender, EventArgs e)
+		{
+			((Button)sender).BackColor = Color.Transparent;
+		}
+
+		private void button2_Click(object sender, EventArgs e)
+		{
+			if (wgApi.myAccountInfo != null && wgApi.myAccountInfo.clanId != null && wgApi.myAccountInfo.clanId != "" && Convert.ToInt32(wgApi.myAccountInfo.clanId) > 0)
+			{
+				this.battlesList.Clear();
+				this.dataGridView1.Rows.Clear();
+				this.button2.Enabled = false;
+				this.Cursor = Cursors.WaitCursor;
+				this.start_timer.Enabled = true;
+				this.toolStripStatusLabel1.Text = utils.ds_translations.Tables[0].Rows[20][utils.currentLanguage].ToString();
+			}
+			else
+			{
+				this.Cursor = Cursors.Default;
+				this.toolStripStatusLabel1.Text = "";
+			}
+		}
+
+		private void ClanBattles_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			// Closing is cancelled and the form only hides, so its timers keep running. FormClosed
+			// does not run for a cancelled close, so isOpened stays true while hidden.
+			e.Cancel = true;
+			base.Hide();
+		}
+
+		private void min1_timer_Tick(object sender, EventArgs e)
+		{
+			int i;
+			for (i = 0; i < this.battlesList.Count; i++)
+			{
+				if (this.battlesList[i].time != 0L)
+				{
+					DateTime utc_date = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds((double)(this.battlesList[i].time * 1000L));
+					DateTime local_date = utc_date.ToLocalTime();
+					// Both times are cut to the whole minute, so their difference is an exact
+					// multiple of 60000 ms and can equal the lead time. Ticks are 100 ns, so
+					// dividing by 10000 gives milliseconds.
+					local_date = new DateTime(local_date.Year, local_date.Month, local_date.Day, local_date.Hour, local_date.Minute, 0);
+					long date_ms = local_date.Ticks / 10000L;
+					DateTime current_date = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, 0);
+					long c_date_ms = current_date.Ticks / 10000L;
+					// The alarm fires only on the one tick where the battle is exactly the chosen
+					// lead away. For example, a lead of "10" needs a difference of 600000 ms. A
+					// null SelectedItem converts to 0, which matches the battle's own start
+					// minute.
+					if (this.checkBox1.Checked && date_ms - c_date_ms == Convert.ToInt64(this.comboBox1.SelectedItem) * 60000L)
+					{
+						try
+						{
+							// Grid row j is taken to be battlesList[j]. Both are cleared together
+							// and filled in the same order in getMapsInfo. Every battle sharing
+							// this start time gets selected.
+							for (int j = 0; j < this.battlesList.Count; j++)
+							{
+								if (this.battlesList[j].time == this.battlesList[i].time)
+								{
+									this.dataGridView1.Rows[j].Selected = true;
+								}
+								else
+								{
+									this.dataGridView1.Rows[j].Selected = false;
+								}
+							}
+						}
+						catch (Exception)
+						{
+						}
+						try
+						{
+							if (!this.isPlaying)
+							{
+								this.playLoopSound();
+								play_btn.Image = Resources.stop_icon;
+								this.isPlaying = true;
+								// The break is reached only when the sound starts, so at most one
+								// battle triggers the sound per tick.
+								break;
+							}
+						}
+						catch (Exception ex)
+						{
+							System.Windows.Forms.MessageBox.Show(ex.Message, "WoT Monitor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+						}
+					}
+				}
+			}
+		}
+
+		private void min15_timer_Tick(object sender, EventArgs e)
+		{
+			this.button2_Click(null, null);
+		}
+
+		private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			settingsManager.setSubfolder("Settings");
+			settingsManager.write("alarmtimeout", this.comboBox1.SelectedIndex.ToString());
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && this.components != null)
+			{
+				this.components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			DataGridViewCellStyle dataGridViewCellStyle = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
+			this.dataGridView1 = new DataGridView();
+			this.Date = new DataGridViewTextBoxColumn();
+			this.Time = new DataGridViewTextBoxColumn();
+			this.Type = new DataGridViewTextBoxColumn();
+			this.Province = new DataGridViewTextBoxColumn();
+			this.Map = new DataGridViewTextBoxColumn();
+			this.start_timer = new Timer(this.components);
+			this.statusStrip1 = new StatusStrip();
+			this.toolStripStatusLabel1 = new ToolStripStatusLabel();
+			this.comboBox1 = new ComboBox();
+			this.label1 = new Label();
+			this.label2 = new Label();
+			this.checkBox1 = new CheckBox();
+			this.comboBox2 = new ComboBox();
+			this.label3 = new Label();
+			this.button1 = new Button();
+			this.groupBox1 = new GroupBox();
+			this.play_btn = new PictureBox();
+			this.button2 = new Button();
+			this.min1_timer = new Timer(this.components);
+			this.min15_timer = new Timer(this.components);
+			((ISupportInitialize)this.dataGridView1).BeginInit();
+			this.statusStrip1.SuspendLayout();
+			this.groupBox1.SuspendLayout();
+			((ISupportInitialize)this.play_btn).BeginInit();
+			base.SuspendLayout();
+			this.dataGridView1.AllowUserToAddRows = false;
+			this.dataGridView1.AllowUserToDeleteRows = false;
+			this.dataGridView1.AllowUserToResizeRows = false;
+			this.dataGridView1.BackgroundColor = Color.WhiteSmoke;
+			this.dataGridView1.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
+			dataGridViewCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+			dataGridViewCellStyle.BackColor = Color.FromArgb(31, 22, 17);
+			dataGridViewCellStyle.Font = new Font("Arial", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			dataGridViewCellStyle.ForeColor = Color.White;
+			dataGridViewCellStyle.SelectionBackColor = SystemColors.Highlight;
+			dataGridViewCellStyle.SelectionForeColor = SystemColors.HighlightText;
+			dataGridViewCellStyle.WrapMode = DataGridViewTriState.True;
+			this.dataGridView1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle;
+			this.dataGridView1.ColumnHeadersHeight = 25;
+			this.dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+			this.dataGridView1.Columns.AddRange(new DataGridViewColumn[]
+			{
+				this.Date,
+				this.Time,
+				this.Type,
+				this.Province,
+				this.Map
+			});
+			dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleCenter;
+			dataGridViewCellStyle2.BackColor = SystemColors.Window;
+			dataGridViewCellStyle2.Font = new Font("Arial", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			dataGridViewCellStyle2.ForeColor = SystemColors.ControlText;
+			dataGridViewCellStyle2.SelectionBackColor = SystemColors.Highlight;
+			dataGridViewCellStyle2.SelectionForeColor = SystemColors.HighlightText;
+			dataGridViewCellStyle2.WrapMode = DataGridViewTriState.False;
+			this.dataGridView1.DefaultCellStyle = dataGridViewCellStyle2;
+			this.dataGridView1.EnableHeadersVisualStyles = false;
+			this.dataGridView1.Location = new Point(12, 13);
+			this.dataGridView1.Margin = new Padding(3, 4, 3, 4);
+			this.dataGridView1.Name = "dataGridView1";
+			this.dataGridView1.ReadOnly = true;
+			this.dataGridView1.RowHeadersVisible = false;
+			this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			this.dataGridView1.Size = new Size(843, 254);
+			this.dataGridView1.TabIndex = 0;
+			this.Date.FillWeight = 121.9512f;
+			this.Date.HeaderText = "Date";
+			this.Date.Name = "Date";
+			this.Date.ReadOnly = true;
+			this.Date.SortMode = DataGridViewColumnSortMode.NotSortable;
+			this.Date.Width = 200;
+			this.Time.FillWeight = 48.21202f;
+			this.Time.HeaderText = "Time";
+			this.Time.Name = "Time";
+			this.Time.ReadOnly = true;
+			this.Time.SortMode = DataGridViewColumnSortMode.NotSortable;
+			this.Time.Width = 70;
+			this.Type.FillWeight = 102.7751f;
+			this.Type.HeaderText = "Type";
+			this.Type.Name = "Type";
+			this.Type.ReadOnly = true;
+			this.Type.SortMode = DataGridViewColumnSortMode.NotSortable;
+			this.Type.Width = 170;
+			this.Province.FillWeight = 123.0102f;
+			this.Province.HeaderText = "Province";
+			this.Province.Name = "Province";
+			this.Province.ReadOnly = true;
+			this.Province.SortMode = DataGridViewColumnSortMode.NotSortable;
+			this.Province.Width = 200;
+			this.Map.FillWeight = 104.0515f;
+			this.Map.HeaderText = "Map";
+			this.Map.Name = "Map";
+			this.Map.ReadOnly = true;
+			this.Map.SortMode = DataGridViewColumnSortMode.NotSortable;
+			this.Map.Width = 200;
+			this.start_timer.Interval = 500;
+			this.start_timer.Tick += new EventHandler(this.start_timer_Tick);
+			this.statusStrip1.BackColor = Color.Transparent;
+			this.statusStrip1.Items.AddRange(new ToolStripItem[]
+			{
+				this.toolStripStatusLabel1
+			});
+			this.statusStrip1.Location = new Point(0, 393);
+			this.statusStrip1.Name = "statusStrip1";
+			this.statusStrip1.Padding = new Padding(1, 0, 16, 0);
+			this.statusStrip1.Size = new Size(868, 22);
+			this.statusStrip1.TabIndex = 1;
+			this.statusStrip1.Text = "statusStrip1";
+			this.toolStripStatusLabel1.ForeColor = Color.White;
+			this.toolStripStatusLabel1.Name = "toolStripStatusLabel1";
+			this.toolStripStatusLabel1.Size = new Size(59, 17);
+			this.toolStripStatusLabel1.Text = "Loading...";
+			this.comboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.comboBox1.Enabled = false;
+			this.comboBox1.FormattingEnabled = true;
+			this.comboBox1.Items.AddRange(new object[]
+			{
+				"1",
+				"2",
+				"5",
+				"10",
+				"15",
+				"30",
+				"60"
+			});
+			this.comboBox1.Location = new Point(214, 30);
+			this.comboBox1.Name = "comboBox1";
+			this.comboBox1.Size = new Size(45, 24);
+			this.comboBox1.TabIndex = 2;
+			this.comboBox1.SelectedIndexChanged += new EventHandler(this.comboBox1_SelectedIndexChanged);
+			this.label1.BackColor = Color.Transparent;
+			this.label1.ForeColor = Color.White;
+			this.label1.Location = new Point(124, 30);
+			this.label1.Name = "label1";
+			this.label1.Size = new Size(84, 24);
+			this.label1.TabIndex = 3;
+			this.label1.Text = "Start";
+			this.label1.TextAlign = ContentAlignment.MiddleRight;
+			this.label2.BackColor = Color.Transparent;
+			this.label2.ForeColor = Color.White;
+			this.label2.Location = new Point(265, 33);
+			this.label2.Name = "label2";
+			this.label2.Size = new Size(146, 19);
+			this.label2.TabIndex = 4;
+			this.label2.Text = "minutes before battle";
+			this.label2.TextAlign = ContentAlignment.MiddleLeft;
+			this.checkBox1.AutoSize = true;
+			this.checkBox1.BackColor = Color.Transparent;
+			this.checkBox1.ForeColor = Color.White;
+			this.checkBox1.Location = new Point(19, 34);
+			this.checkBox1.Name = "checkBox1";
+			this.checkBox1.Size = new Size(72, 20);
+			this.checkBox1.TabIndex = 5;
+			this.checkBox1.Text = "On / Off";
+			this.checkBox1.UseVisualStyleBackColor = false;
+			this.checkBox1.CheckedChanged += new EventHandler(this.checkBox1_CheckedChanged);
+			this.comboBox2.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.comboBox2.FormattingEnabled = true;
+			this.comboBox2.Items.AddRange(new object[]
+			{
+				"1",
+				"2",
+				"3",
+				"4",
+				"5"
+			});
+			this.comboBox2.Location = new Point(523, 30);
+			this.comboBox2.Name = "comboBox2";
+			this.comboBox2.Size = new Size(45, 24);
+			this.comboBox2.TabIndex = 6;
+			this.comboBox2.SelectedIndexChanged += new EventHandler(this.comboBox2_SelectedIndexChanged);
+			this.label3.BackColor = Color.Transparent;
+			this.label3.ForeColor = Color.White;
+			this.label3.Location = new Point(436, 30);
+			this.label3.Name = "label3";
+			this.label3.Size = new Size(81, 24);
+			this.label3.TabIndex = 7;
+			this.label3.Text = "Sound";
+			this.label3.TextAlign = ContentAlignment.MiddleRight;
+			this.button1.BackColor = Color.Transparent;
+			this.button1.Enabled = false;
+			this.button1.FlatStyle = FlatStyle.Flat;
+			this.button1.ForeColor = Color.White;
+			this.button1.Location = new Point(669, 30);
+			this.button1.Name = "button1";
+			this.button1.Size = new Size(155, 25);
+			this.button1.TabIndex = 8;
+			this.button1.Text = "Stop";
+			this.button1.UseVisualStyleBackColor = false;
+			this.button1.Click += new EventHandler(this.button1_Click);
+			this.button1.MouseEnter += new EventHandler(this.button1_MouseEnter);
+			this.button1.MouseLeave += new EventHandler(this.button1_MouseLeave);
+			this.groupBox1.BackColor = Color.Transparent;
+			this.groupBox1.Controls.Add(this.play_btn);
+			this.groupBox1.Controls.Add(this.comboBox1);
+			this.groupBox1.Controls.Add(this.checkBox1);
+			this.groupBox1.Controls.Add(this.button1);
+			this.groupBox1.Controls.Add(this.label1);
+			this.groupBox1.Controls.Add(this.label3);
+			this.groupBox1.Controls.Add(this.label2);
+			this.groupBox1.Controls.Add(this.comboBox2);
+			this.groupBox1.ForeColor = Color.White;
+			this.groupBox1.Location = new Point(12, 310);
+			this.groupBox1.Name = "groupBox1";
+			this.groupBox1.Size = new Size(843, 71);
+			this.groupBox1.TabIndex = 9;
+			this.groupBox1.TabStop = false;
+			this.groupBox1.Text = "Alarm";
+			this.play_btn.BackColor = Color.Transparent;
+			this.play_btn.Cursor = Cursors.Hand;
+			this.play_btn.Image = Resources.play_icon;
+			this.play_btn.Location = new Point(574, 36);
+			this.play_btn.Name = "play_btn";
+			this.play_btn.Size = new Size(16, 16);
+			this.play_btn.SizeMode = PictureBoxSizeMode.AutoSize;
+			this.play_btn.TabIndex = 9;
+			this.play_btn.TabStop = false;
+			this.play_btn.Click += new EventHandler(this.play_btn_Click);
+			this.button2.BackColor = Color.Transparent;
+			this.button2.FlatStyle = FlatStyle.Flat;
+			this.button2.ForeColor = Color.White;
+			this.button2.Location = new Point(357, 279);
+			this.button2.Name = "button2";
+			this.button2.Size = new Size(155, 25);
+			this.button2.TabIndex = 10;
+			this.button2.Text = "Refresh";
+			this.button2.UseVisualStyleBackColor = false;
+			this.button2.Click += new EventHandler(this.button2_Click);
+			this.button2.MouseEnter += new EventHandler(this.button2_MouseEnter);
+			this.button2.MouseLeave += new EventHandler(this.button2_MouseLeave);
+			this.min1_timer.Enabled = true;
+			this.min1_timer.Interval = 60000;
+			this.min1_timer.Tick += new EventHandler(this.min1_timer_Tick);
+			this.min15_timer.Enabled = true;
+			this.min15_timer.Interval = 900000;
+			this.min15_timer.Tick += new EventHandler(this.min15_timer_Tick);
+			base.AutoScaleDimensions = new SizeF(7f, 16f);
+			base.AutoScaleMode = AutoScaleMode.Font;
+			this.BackgroundImage = Resources.settings_bg;
+			this.BackgroundImageLayout = ImageLayout.Stretch;
+			base.ClientSize = new Size(868, 415);
+			base.Controls.Add(this.button2);
+			base.Controls.Add(this.groupBox1);
+			base.Controls.Add(this.statusStrip1);
+			base.Controls.Add(this.dataGridView1);
+			this.Font = new Font("Arial", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			base.FormBorderStyle = FormBorderStyle.FixedDialog;
+			base.Margin = new Padding(3, 4, 3, 4);
+			base.MaximizeBox = false;
+			base.MinimizeBox = false;
+			base.Name = "ClanBattles";
+			base.ShowIcon = false;
+			base.ShowInTaskbar = false;
+			base.StartPosition = FormStartPosition.CenterScreen;
+			this.Text = "Clan Battles";
+			base.FormClosing += new FormClosingEventHandler(this.ClanBattles_FormClosing);
+			base.FormClosed += new FormClosedEventHandler(this.ClanBattles_FormClosed);
+			((ISupportInitialize)this.dataGridView1).EndInit();
+			this.statusStrip1.ResumeLayout(false);
+			this.statusStrip1.PerformLayout();
+			this.groupBox1.ResumeLayout(false);
+			this.groupBox1.PerformLayout();
+			((ISupportInitialize)this.play_btn).EndInit();
+			base.ResumeLayout(false);
+			base.PerformLayout();
+		}
+	}
+}
