@@ -209,7 +209,7 @@ namespace WoT_Monitor
             // restore last radio channel
             radioChannels_ComboBox.SelectedIndex = Convert.ToInt32(settingsManager.read("radioChannel"));
             // set background image of the channel
-            string dir = Path.GetDirectoryName(Application.ExecutablePath) + "\\images\\radio\\";
+            string dir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "images", "radio") + Path.DirectorySeparatorChar;
             // The saved index must lie within the channel list. When it equals the current index
             // no change event fires, so the channel image is set here as well.
             radio_panel.BackgroundImage = Image.FromFile(dir + ((radioChannel)radioChannels_ComboBox.SelectedItem).image);
@@ -311,7 +311,7 @@ namespace WoT_Monitor
             // through the filter below.
             string reg = settingsManager.read("region");
 
-            string dir = Path.GetDirectoryName(Application.ExecutablePath) + "\\images\\servers\\";
+            string dir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "images", "servers") + Path.DirectorySeparatorChar;
             // cnt counts matching rows, so matches fill ping0_label, ping1_label and so on in
             // table order, along with regionIPs[0..cnt-1]. At most nine can match, since only
             // ping0 to ping8 exist. After the loop NUM_OF_SERVERS becomes cnt, so the worker pings
@@ -607,7 +607,7 @@ namespace WoT_Monitor
         {
             player.url = ((radioChannel)radioChannels_ComboBox.SelectedItem).url;
             // set background image of the channel
-            string dir = Path.GetDirectoryName(Application.ExecutablePath) + "\\images\\radio\\";
+            string dir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "images", "radio") + Path.DirectorySeparatorChar;
             radio_panel.BackgroundImage = Image.FromFile(dir + ((radioChannel)radioChannels_ComboBox.SelectedItem).image);
         }
 
@@ -616,7 +616,7 @@ namespace WoT_Monitor
         {
             player.url = ((radioChannel)radioChannels_ComboBox.SelectedItem).url;
             // set background image of the channel
-            string dir = Path.GetDirectoryName(Application.ExecutablePath) + "\\images\\radio\\";
+            string dir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "images", "radio") + Path.DirectorySeparatorChar;
             radio_panel.BackgroundImage = Image.FromFile(dir + ((radioChannel)radioChannels_ComboBox.SelectedItem).image);
 
             int res = player.play();
@@ -1114,7 +1114,7 @@ namespace WoT_Monitor
                 }
             }
                 
-            string dir = Path.GetDirectoryName(Application.ExecutablePath) + "\\images\\skins\\";
+            string dir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "images", "skins") + Path.DirectorySeparatorChar;
 
             //to change the skin we need to make everything visible
             bool visible_state = this.Visible;
@@ -1403,7 +1403,7 @@ namespace WoT_Monitor
 
             player.url = ((radioChannel)radioChannels_ComboBox.SelectedItem).url;
             // set background image of the channel
-            string dir = Path.GetDirectoryName(Application.ExecutablePath) + "\\images\\radio\\";
+            string dir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "images", "radio") + Path.DirectorySeparatorChar;
             radio_panel.BackgroundImage = Image.FromFile(dir + ((radioChannel)radioChannels_ComboBox.SelectedItem).image);
 
             // The result decides the UI: 1 shows the playing state and radio tray icon; 0 also

@@ -131,4 +131,18 @@ namespace WoT_Monitor {
             run_button.Text = utils.ds_translations.Tables[0].Rows[36][utils.currentLanguage].ToString();
         }
     }
+
+    /// <summary>
+    /// Running figures of one server's connection test: ip is the cluster prefix, num the next
+    /// address suffix, and min, max, sum, avg and capacity cover the replies counted so far.
+    /// </summary>
+    class pingInfo {
+        public String ip;
+        public int num;
+        public long min;
+        public long max;
+        public long sum;
+        public long avg;
+        public int capacity;
+    }
 }

@@ -30,6 +30,19 @@ namespace WoT_Monitor
         private Label playingTextLine;
         private ToolStripComboBox combo;
 
+        public radioPlayer(Label info_label, ToolStripComboBox radioChannels_ComboBox, Timer lifeStringShort_timer, Timer lifeString_timer, Timer updateText_timer)
+        {
+            playingTextLine = info_label;
+            combo = radioChannels_ComboBox;
+            lifeStringShortTimer = lifeStringShort_timer;
+            lifeStringTimer = lifeString_timer;
+            updateTextTimer = updateText_timer;
+            lifeString = "";
+            m_Player = new WindowsMediaPlayer();
+            m_Player.PlayStateChange += new _WMPOCXEvents_PlayStateChangeEventHandler(Player_PlayStateChange);
+            m_Player.MediaError += new _WMPOCXEvents_MediaErrorEventHandler(Player_MediaError);
+        }
+
         /// <summary>
         /// Returns 0 after pausing, 1 after resuming or starting, and 2 when the player threw.
         /// </summary>
