@@ -159,6 +159,8 @@ namespace WoT_Monitor
             string left = settingsManager.read("left");
             if (left != null)
             {
+                // Mono centres a CenterScreen form after Load, which would undo the restore.
+                StartPosition = FormStartPosition.Manual;
                 Left = Convert.ToInt32(left);
             }
             string top = settingsManager.read("top");

@@ -12,8 +12,10 @@ Point the program at it with apiBase "http://127.0.0.1:PORT/{0}/" in WoT_Monitor
 A missing parameter answers with the API's error form. The region part is not looked at.
 """
 import json
+import struct
 import sys
 import time
+import zlib
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 from urllib.parse import parse_qs, urlparse
 
@@ -21,10 +23,17 @@ PORT = int(sys.argv[1])
 with open(sys.argv[2], encoding="utf-8") as f:
     DATA = json.load(f)
 
-# A blank 1x1 PNG served for every emblem.
-EMBLEM = bytes.fromhex(
-    "89504e470d0a1a0a0000000d4948445200000001000000010806000000"
-    "1f15c4890000000d49444154789c63606060f80f0001040100a55c8ad10000000049454e44ae426082")
+
+def blank_png(size=32):
+    """A plain grey square, served for every clan emblem."""
+    def chunk(kind, data):
+        return struct.pack(">I", len(data)) + kind + data + struct.pack(">I", zlib.crc32(kind + data))
+    rows = (b"\0" + b"\x80\x80\x80\xff" * size) * size
+    return (b"\x89PNG\r\n\x1a\n" + chunk(b"IHDR", struct.pack(">IIBBBBB", size, size, 8, 6, 0, 0, 0))
+            + chunk(b"IDAT", zlib.compress(rows)) + chunk(b"IEND", b""))
+
+
+EMBLEM = blank_png()
 METAINT = 8192
 STREAM_SECONDS = 30
 
