@@ -210,6 +210,9 @@ namespace WoT_Monitor
 
             // restore last radio channel
             radioChannels_ComboBox.SelectedIndex = Convert.ToInt32(settingsManager.read("radioChannel"));
+            // The restore is over even when it raised no change event (the same index), so the
+            // user's first change plays and saves like every later one.
+            firstStart = false;
             // set background image of the channel
             string dir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "images", "radio") + Path.DirectorySeparatorChar;
             // The saved index must lie within the channel list. When it equals the current index

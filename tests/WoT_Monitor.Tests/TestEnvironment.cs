@@ -12,10 +12,10 @@ using Xunit;
 namespace WoT_Monitor.Tests {
     /// <summary>
     /// Shared by every test: the program's data beside the test host (Mono's
-    /// Application.ExecutablePath is the host's path), and the API stand-in on port 8643.
+    /// Application.ExecutablePath is the host's path), and the API stand-in on port 8642 (the port of the radio channels).
     /// </summary>
     public class TestEnvironment : IDisposable {
-        public const int PORT = 8643;
+        public const int PORT = 8642;
         public static readonly string Output = Path.GetDirectoryName(typeof(TestEnvironment).Assembly.Location);
         public static readonly string Root = findRoot();
         private readonly Process server;
@@ -24,8 +24,8 @@ namespace WoT_Monitor.Tests {
             string exeDir = Path.GetDirectoryName(Application.ExecutablePath);
             foreach (string dir in new[] { "xml", "images", "sounds" }) {
                 string link = Path.Combine(exeDir, dir);
-                if (exeDir != Output && !Directory.Exists(link)) {
-                    Process.Start(new ProcessStartInfo("ln", "-s \"" + Path.Combine(Output, dir) + "\" \"" + link + "\"") { UseShellExecute = false }).WaitForExit();
+                if (exeDir != Output) {
+                    Process.Start(new ProcessStartInfo("ln", "-sfn \"" + Path.Combine(Output, dir) + "\" \"" + link + "\"") { UseShellExecute = false }).WaitForExit();
                 }
             }
             string dataFile = Path.Combine(Root, "stubs", "api", "sample.json");
