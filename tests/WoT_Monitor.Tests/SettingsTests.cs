@@ -42,7 +42,7 @@ namespace WoT_Monitor.Tests {
         [Fact]
         public void Save_appliesLanguageSkinAndPanelsAtOnceAndTheyStay() {
             ResetSettings("nick", "Tanker", "region", "0");
-            StoreHistoryMarker();
+            StoreSetting("Statistics", "marker", "x");
             MainForm form = Start();
             Settings settings = Open(form);
             Assert.Equal("Tanker", Get<TextBox>(settings, "nick_textBox").Text);
@@ -76,12 +76,6 @@ namespace WoT_Monitor.Tests {
                 Exit(form);
             } finally {
                 utils.currentLanguage = "English";
-            }
-        }
-
-        private static void StoreHistoryMarker() {
-            using (RegistryKey key = Registry.CurrentUser.CreateSubKey("SOFTWARE\\WoT Monitor\\Statistics")) {
-                key.SetValue("marker", "x");
             }
         }
 

@@ -12,9 +12,7 @@ namespace WoT_Monitor.Tests {
         }
 
         private static void StoreHistory(string history) {
-            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("SOFTWARE\\WoT Monitor\\Statistics")) {
-                key.SetValue("1001", history);
-            }
+            StoreSetting("Statistics", "1001", history);
         }
 
         [Fact]

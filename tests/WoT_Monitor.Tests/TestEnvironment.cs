@@ -67,6 +67,12 @@ namespace WoT_Monitor.Tests {
             }
         }
 
+        public static void StoreSetting(string subKey, string name, string value) {
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey("SOFTWARE\\WoT Monitor\\" + subKey)) {
+                key.SetValue(name, value);
+            }
+        }
+
         public static string Setting(string name, string subKey = "Settings") {
             using (RegistryKey key = Registry.CurrentUser.OpenSubKey("SOFTWARE\\WoT Monitor\\" + subKey)) {
                 return key == null ? null : (string)key.GetValue(name);
