@@ -46,6 +46,11 @@ namespace WoT_Monitor
 
 		private bool isPlaying;
 
+		/// <summary>
+		/// The minute of the previous min1_timer tick, in ms (construction time before the first).
+		/// </summary>
+		private long lastTick_ms = DateTime.Now.Ticks / 10000L;
+
 		private IContainer components;
 
 		private DataGridView dataGridView1;
@@ -192,6 +197,11 @@ namespace WoT_Monitor
 					}
 					// The plan data is keyed by the clan id as text.
 					JToken dataClanPlan = joClanPlan["data"][string.Format("{0}", wgApi.myAccountInfo.clanId)];
+					// A map where the clan has no plan is skipped, so the other maps still load.
+					if (dataClanPlan == null)
+					{
+						continue;
+					}
 					for (int i = 0; i < ((IEnumerable<JToken>)dataClanPlan).Count<JToken>(); i++)
 					{
 						Battle btl = default(Battle);
@@ -249,9 +259,8 @@ namespace WoT_Monitor
 							theTime = local_date.TimeOfDay.Hours + ":" + local_date.TimeOfDay.Minutes;
 						}
 						battlesList.Add(btl);
-						// Only the first province is shown. An empty provinces array throws here,
-						// and the outer catch then ends the whole load.
-						dataGridView1.Rows.Add(new object[]{theDate, theTime, btl.type,btl.provinces[0],btl.arena_local});
+						// Only the first province is shown; with no provinces the cell stays empty.
+						dataGridView1.Rows.Add(new object[]{theDate, theTime, btl.type,btl.provinces.FirstOrDefault(),btl.arena_local});
 					}
 				}
 			}
@@ -299,7 +308,10 @@ namespace WoT_Monitor
 			}
 		}
 
-		private void playLoopSound()
+		/// <summary>
+		/// Returns false when the sound could not start, for example with no sound chosen yet.
+		/// </summary>
+		private bool playLoopSound()
 		{
 			try
 			{
@@ -308,10 +320,12 @@ namespace WoT_Monitor
 				string path = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\sounds\\" + this.comboBox2.SelectedItem.ToString() + ".wav";
 				this.simpleSound = new System.Media.SoundPlayer(path);
 				this.simpleSound.PlayLooping();
+				return true;
 			}
 			catch (Exception ex)
 			{
 				System.Windows.Forms.MessageBox.Show(ex.Message, "WoT Monitor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				return false;
 			}
 		}
 
@@ -323,6 +337,7 @@ namespace WoT_Monitor
 				// list is reloaded.
 				if (this.isPlaying)
 				{
+					this.play_btn.Image = Resources.play_icon;
 					this.simpleSound.Stop();
 					this.isPlaying = false;
 				}
@@ -351,9 +366,11 @@ namespace WoT_Monitor
 			{
 				if (!this.isPlaying)
 				{
-					this.play_btn.Image = Resources.stop_icon;
-					this.playLoopSound();
-					this.isPlaying = true;
+					if (this.playLoopSound())
+					{
+						this.play_btn.Image = Resources.stop_icon;
+						this.isPlaying = true;
+					}
 				}
 				else
 				{
@@ -418,14 +435,20 @@ namespace WoT_Monitor
 
 		private void ClanBattles_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			// Closing is cancelled and the form only hides, so its timers keep running. FormClosed
-			// does not run for a cancelled close, so isOpened stays true while hidden.
-			e.Cancel = true;
-			base.Hide();
+			// The user's close is cancelled and the form only hides, so its timers keep running.
+			// FormClosed does not run for a cancelled close, so isOpened stays true while hidden.
+			// Any other reason, such as application exit or Windows shutdown, closes it.
+			if (e.CloseReason == CloseReason.UserClosing)
+			{
+				e.Cancel = true;
+				base.Hide();
+			}
 		}
 
 		private void min1_timer_Tick(object sender, EventArgs e)
 		{
+			DateTime current_date = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, 0);
+			long c_date_ms = current_date.Ticks / 10000L;
 			int i;
 			for (i = 0; i < this.battlesList.Count; i++)
 			{
@@ -433,18 +456,16 @@ namespace WoT_Monitor
 				{
 					DateTime utc_date = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds((double)(this.battlesList[i].time * 1000L));
 					DateTime local_date = utc_date.ToLocalTime();
-					// Both times are cut to the whole minute, so their difference is an exact
-					// multiple of 60000 ms and can equal the lead time. Ticks are 100 ns, so
-					// dividing by 10000 gives milliseconds.
+					// Both times are cut to the whole minute. Ticks are 100 ns, so dividing by
+					// 10000 gives milliseconds.
 					local_date = new DateTime(local_date.Year, local_date.Month, local_date.Day, local_date.Hour, local_date.Minute, 0);
 					long date_ms = local_date.Ticks / 10000L;
-					DateTime current_date = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, 0);
-					long c_date_ms = current_date.Ticks / 10000L;
-					// The alarm fires only on the one tick where the battle is exactly the chosen
-					// lead away. For example, a lead of "10" needs a difference of 600000 ms. A
-					// null SelectedItem converts to 0, which matches the battle's own start
-					// minute.
-					if (this.checkBox1.Checked && date_ms - c_date_ms == Convert.ToInt64(this.comboBox1.SelectedItem) * 60000L)
+					// The alarm fires on the first tick at or after the minute that is the chosen
+					// lead before the battle, so a late tick that skips that minute still rings,
+					// and only once. For example, a lead of "10" rings for a battle 600000 ms
+					// away. A null SelectedItem converts to 0, the battle's own start minute.
+					long alarm_ms = date_ms - Convert.ToInt64(this.comboBox1.SelectedItem) * 60000L;
+					if (this.checkBox1.Checked && alarm_ms <= c_date_ms && alarm_ms > this.lastTick_ms)
 					{
 						try
 						{
@@ -468,9 +489,8 @@ namespace WoT_Monitor
 						}
 						try
 						{
-							if (!this.isPlaying)
+							if (!this.isPlaying && this.playLoopSound())
 							{
-								this.playLoopSound();
 								play_btn.Image = Resources.stop_icon;
 								this.isPlaying = true;
 								// The break is reached only when the sound starts, so at most one
@@ -485,6 +505,7 @@ namespace WoT_Monitor
 					}
 				}
 			}
+			this.lastTick_ms = c_date_ms;
 		}
 
 		private void min15_timer_Tick(object sender, EventArgs e)

@@ -86,6 +86,10 @@ namespace WoT_Monitor
          int nHeightEllipse // height of ellipse
         );
 
+        // frees the region handle once the form's Region holds its copy
+        [DllImport("Gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
+
         // for drag and drop emulation
         public Point mouseLocation;
 
@@ -613,6 +617,8 @@ namespace WoT_Monitor
             player.url = ((radioChannel)radioChannels_ComboBox.SelectedItem).url;
             // set background image of the channel
             string dir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "images", "radio") + Path.DirectorySeparatorChar;
+            // the previous channel image is released before the next is loaded
+            radio_panel.BackgroundImage?.Dispose();
             radio_panel.BackgroundImage = Image.FromFile(dir + ((radioChannel)radioChannels_ComboBox.SelectedItem).image);
         }
 
@@ -622,6 +628,8 @@ namespace WoT_Monitor
             player.url = ((radioChannel)radioChannels_ComboBox.SelectedItem).url;
             // set background image of the channel
             string dir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "images", "radio") + Path.DirectorySeparatorChar;
+            // the previous channel image is released before the next is loaded
+            radio_panel.BackgroundImage?.Dispose();
             radio_panel.BackgroundImage = Image.FromFile(dir + ((radioChannel)radioChannels_ComboBox.SelectedItem).image);
 
             int res = player.play();
@@ -1179,7 +1187,9 @@ namespace WoT_Monitor
 
             // Built from the final Width and Height, so it must come after both are set; corners
             // use an 11 × 11 ellipse.
-            this.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, this.Width, this.Height, 11, 11));
+            IntPtr hRgn = CreateRoundRectRgn(0, 0, this.Width, this.Height, 11, 11);
+            this.Region = Region.FromHrgn(hRgn);
+            DeleteObject(hRgn);
 
 
             if (!visible_state)
@@ -1409,6 +1419,8 @@ namespace WoT_Monitor
             player.url = ((radioChannel)radioChannels_ComboBox.SelectedItem).url;
             // set background image of the channel
             string dir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "images", "radio") + Path.DirectorySeparatorChar;
+            // the previous channel image is released before the next is loaded
+            radio_panel.BackgroundImage?.Dispose();
             radio_panel.BackgroundImage = Image.FromFile(dir + ((radioChannel)radioChannels_ComboBox.SelectedItem).image);
 
             // The result decides the UI: 1 shows the playing state and radio tray icon; 0 also
@@ -1586,6 +1598,7 @@ namespace WoT_Monitor
             catch (Exception ex)
             {
                 Console.WriteLine("Error: " + ex.Message);
+                this.Cursor = Cursors.Default;
             }
         }
 

@@ -58,6 +58,7 @@ namespace WoT_Monitor {
                 }
             } catch (PingException) {
             }
+            pinger.Dispose();
             infos[availableIndexes[index]].num++;
             strings[availableIndexes[index]] =
                   utils.ds_translations.Tables[0].Rows[75][utils.currentLanguage].ToString() + ": " + padStr(infos[availableIndexes[index]].capacity, 3) + "    "

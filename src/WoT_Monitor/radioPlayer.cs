@@ -271,10 +271,10 @@ namespace WoT_Monitor
                     {
                         lifeString = ((radioChannel)combo.Items[currentChannel]).myTitle;
                         result = drawTextWithEllipsis(lifeString);
+                        lifeStringPos = 0;
+                        clearStringTimers();
                         if (result)
                         {
-                            lifeStringPos = 0;
-                            clearStringTimers();
                             lifeStringTimer.Enabled = true;
                         }
                     }
@@ -306,15 +306,16 @@ namespace WoT_Monitor
                     }
                 }
                 // The scroll position and timers are reset only when the text changes, so an
-                // unchanged title keeps scrolling smoothly between polls.
+                // unchanged title keeps scrolling smoothly between polls; a new text that fits
+                // stops the scrolling of the old one.
                 if (lifeString != fullStr)
                 {
                     lifeString = fullStr;
                     result = drawTextWithEllipsis(lifeString);
+                    lifeStringPos = 0;
+                    clearStringTimers();
                     if (result)
                     {
-                        lifeStringPos = 0;
-                        clearStringTimers();
                         lifeStringTimer.Enabled = true;
                     }
                 }

@@ -83,7 +83,8 @@ def battles(q):
     if not q.get("clan_id"):
         return error("clan_id")
     found = DATA["battles"].get(q["map_id"], {}).get(q["clan_id"], [])
-    return ok({q["clan_id"]: found})
+    # A clan with no battles on the map has no entry in the data.
+    return ok({q["clan_id"]: found} if found else {})
 
 
 def provinces(q):

@@ -1,6 +1,6 @@
 /*
  * Stand-in for the few Windows gdi32/user32 calls the program makes (CreateRoundRectRgn,
- * GetDC, ReleaseDC, GetDeviceCaps), for running under Mono where those libraries do not
+ * DeleteObject, GetDC, ReleaseDC, GetDeviceCaps), for running under Mono where those libraries do not
  * exist. App.config maps gdi32.dll, Gdi32.dll and user32.dll here with dllmap lines.
  * Mono's Region.FromHrgn clones a libgdiplus region, so the rounded rectangle is built as one.
  */
@@ -14,6 +14,7 @@ extern int GdipAddPathArcI(GpPath *path, int x, int y, int width, int height, fl
 extern int GdipClosePathFigure(GpPath *path);
 extern int GdipCreateRegionPath(GpPath *path, GpRegion **region);
 extern int GdipDeletePath(GpPath *path);
+extern int GdipDeleteRegion(GpRegion *region);
 
 #define LOGPIXELSX 88
 #define SCREEN_DPI 96
@@ -34,6 +35,12 @@ void *CreateRoundRectRgn(int left, int top, int right, int bottom, int widthElli
 	GdipCreateRegionPath(path, &region);
 	GdipDeletePath(path);
 	return region;
+}
+
+/* The only objects made here are CreateRoundRectRgn's regions. */
+int DeleteObject(void *obj)
+{
+	return obj != NULL && GdipDeleteRegion(obj) == 0;
 }
 
 /* One pretend screen device context; nothing is allocated, so ReleaseDC has nothing to free. */

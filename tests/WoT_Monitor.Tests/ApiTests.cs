@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static WoT_Monitor.Tests.MainFormTests;
@@ -77,7 +78,7 @@ namespace WoT_Monitor.Tests {
             MainForm form = Start();
             ClanBattles battles = Get<ClanBattles>(form, "clanBattlesForm");
             DataGridView grid = Get<DataGridView>(battles, "dataGridView1");
-            PumpUntil(() => grid.Rows.Count == 2);
+            PumpUntil(() => grid.Rows.Count == 3);
             DateTime start = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(1800000000).ToLocalTime();
             Assert.Equal(start.Hours() , grid.Rows[0].Cells[1].Value);
             Assert.Contains(start.Year.ToString(), (string)grid.Rows[0].Cells[0].Value);
@@ -85,17 +86,24 @@ namespace WoT_Monitor.Tests {
             Assert.Equal("North Karelia", grid.Rows[0].Cells[3].Value);
             Assert.Equal("Karelia", grid.Rows[0].Cells[4].Value);
             Assert.Equal("Landing", grid.Rows[1].Cells[2].Value);
+            // The first map has no plan for the clan; the third battle has no province.
+            Assert.Equal("Prokhorovka", grid.Rows[2].Cells[4].Value);
 
             Call(form, "clanBattles_toolStripMenuItem_Click", null, EventArgs.Empty);
             Assert.True(battles.Visible);
             Call(battles, "button2_Click", null, EventArgs.Empty);
             Assert.Equal(0, grid.Rows.Count);
-            PumpUntil(() => grid.Rows.Count == 2);
+            PumpUntil(() => grid.Rows.Count == 3);
 
             CheckBox alarm = Get<CheckBox>(battles, "checkBox1");
             ComboBox lead = Get<ComboBox>(battles, "comboBox1");
             alarm.Checked = true;
             lead.SelectedIndex = 3;
+            // With no sound chosen yet the loop cannot start, and nothing is left playing.
+            Func<string> caption = CloseNextMessageBox();
+            Call(battles, "play_btn_Click", null, EventArgs.Empty);
+            Assert.Equal("WoT Monitor", caption());
+            Assert.False(Get<bool>(battles, "isPlaying"));
             Get<ComboBox>(battles, "comboBox2").SelectedIndex = 2;
             Assert.Equal("1", Setting("alarm"));
             Assert.Equal("3", Setting("alarmtimeout"));
@@ -106,22 +114,33 @@ namespace WoT_Monitor.Tests {
             Call(battles, "play_btn_Click", null, EventArgs.Empty);
             Assert.False(Get<bool>(battles, "isPlaying"));
 
-            // The first battle starts ten minutes from now: a lead of 5 keeps quiet, 10 rings.
+            // The first battle starts nine minutes from now and the last tick ran two minutes
+            // ago, so the tick of the lead minute was missed: a lead of 5 keeps quiet, 10 rings.
             List<ClanBattles.Battle> list = Get<List<ClanBattles.Battle>>(battles, "battlesList");
             ClanBattles.Battle battle = list[0];
             DateTime now = DateTime.Now;
-            DateTime inTen = new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, 0).AddMinutes(10);
-            battle.time = (long)(inTen.ToUniversalTime() - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
+            DateTime minute = new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, 0);
+            battle.time = (long)(minute.AddMinutes(9).ToUniversalTime() - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
             list[0] = battle;
+            FieldInfo lastTick = typeof(ClanBattles).GetField("lastTick_ms", BindingFlags.Instance | BindingFlags.NonPublic);
+            lastTick.SetValue(battles, minute.AddMinutes(-2).Ticks / 10000L);
             lead.SelectedIndex = 2;
             Call(battles, "min1_timer_Tick", null, EventArgs.Empty);
             Assert.False(Get<bool>(battles, "isPlaying"));
+            lastTick.SetValue(battles, minute.AddMinutes(-2).Ticks / 10000L);
             lead.SelectedIndex = 3;
             Call(battles, "min1_timer_Tick", null, EventArgs.Empty);
             Assert.True(Get<bool>(battles, "isPlaying"));
             Assert.True(grid.Rows[0].Selected);
             Call(battles, "button1_Click", null, EventArgs.Empty);
             Assert.False(Get<bool>(battles, "isPlaying"));
+
+            // The user's close only hides the window; application exit closes it.
+            battles.Close();
+            Assert.True(ClanBattles.isOpened && !battles.Visible);
+            FormClosingEventArgs exit = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+            Call(battles, "ClanBattles_FormClosing", null, exit);
+            Assert.False(exit.Cancel);
             Exit(form);
         }
 
