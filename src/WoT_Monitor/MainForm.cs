@@ -625,12 +625,7 @@ namespace WoT_Monitor
 
         private void play_btn_Click(object sender, EventArgs e)
         {
-            player.url = ((radioChannel)radioChannels_ComboBox.SelectedItem).url;
-            // set background image of the channel
-            string dir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "images", "radio") + Path.DirectorySeparatorChar;
-            // the previous channel image is released before the next is loaded
-            radio_panel.BackgroundImage?.Dispose();
-            radio_panel.BackgroundImage = Image.FromFile(dir + ((radioChannel)radioChannels_ComboBox.SelectedItem).image);
+            load_player();
 
             int res = player.play();
             // 1 shows the playing state and tray icon; 0 shows the paused state with Stop still
@@ -1416,12 +1411,7 @@ namespace WoT_Monitor
             // second.
             click_timer.Enabled = false;
 
-            player.url = ((radioChannel)radioChannels_ComboBox.SelectedItem).url;
-            // set background image of the channel
-            string dir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "images", "radio") + Path.DirectorySeparatorChar;
-            // the previous channel image is released before the next is loaded
-            radio_panel.BackgroundImage?.Dispose();
-            radio_panel.BackgroundImage = Image.FromFile(dir + ((radioChannel)radioChannels_ComboBox.SelectedItem).image);
+            load_player();
 
             // The result decides the UI: 1 shows the playing state and radio tray icon; 0 also
             // clears the position and restores the default tray icon and text; any other value
