@@ -61,25 +61,25 @@ namespace WoT_Monitor
 
 		private ToolStripStatusLabel toolStripStatusLabel1;
 
-		private ComboBox comboBox1;
+		private ComboBox alarmTimeout_comboBox;
 
-		private Label label1;
+		private Label start_label;
 
-		private Label label2;
+		private Label minutes_label;
 
-		private CheckBox checkBox1;
+		private CheckBox alarm_checkBox;
 
-		private ComboBox comboBox2;
+		private ComboBox alarmSound_comboBox;
 
-		private Label label3;
+		private Label sound_label;
 
-		private Button button1;
+		private Button stop_button;
 
 		private GroupBox groupBox1;
 
 		private PictureBox play_btn;
 
-		private Button button2;
+		private Button refresh_button;
 
 		private DataGridViewTextBoxColumn Date;
 
@@ -108,23 +108,23 @@ namespace WoT_Monitor
 				{
 					// Setting SelectedIndex raises the changed handler, which writes the same
 					// value back.
-					this.comboBox2.SelectedIndex = Convert.ToInt32(text);
+					this.alarmSound_comboBox.SelectedIndex = Convert.ToInt32(text);
 				}
 				text = settingsManager.read("alarmtimeout");
 				if (text != null)
 				{
-					this.comboBox1.SelectedIndex = Convert.ToInt32(text);
+					this.alarmTimeout_comboBox.SelectedIndex = Convert.ToInt32(text);
 				}
 				text = settingsManager.read("alarm");
 				if (text == "1")
 				{
 					// Setting Checked raises CheckedChanged only on a change. Leaving it false
-					// keeps comboBox1 and button1 disabled as the designer set them.
-					this.checkBox1.Checked = true;
+					// keeps alarmTimeout_comboBox and stop_button disabled as the designer set them.
+					this.alarm_checkBox.Checked = true;
 				}
 				else
 				{
-					this.checkBox1.Checked = false;
+					this.alarm_checkBox.Checked = false;
 				}
 				this.translateAllTexts();
 				if (wgApi.myAccountInfo != null && wgApi.myAccountInfo.clanId != null && wgApi.myAccountInfo.clanId != "" && Convert.ToInt32(wgApi.myAccountInfo.clanId) > 0)
@@ -132,7 +132,7 @@ namespace WoT_Monitor
 					this.battlesList.Clear();
 					this.dataGridView1.Rows.Clear();
 					this.toolStripStatusLabel1.Text = utils.ds_translations.Tables[0].Rows[20][utils.currentLanguage].ToString();
-					this.button2.Enabled = false;
+					this.refresh_button.Enabled = false;
 					this.Cursor = Cursors.WaitCursor;
 					// The load starts from start_timer, which runs on the UI thread after 500 ms.
 					this.start_timer.Enabled = true;
@@ -163,12 +163,12 @@ namespace WoT_Monitor
 			this.dataGridView1.Columns["Map"].HeaderText = utils.ds_translations.Tables[0].Rows[118][utils.currentLanguage].ToString();
 			this.groupBox1.Text = utils.ds_translations.Tables[0].Rows[119][utils.currentLanguage].ToString();
 
-			this.label1.Text = utils.ds_translations.Tables[0].Rows[120][utils.currentLanguage].ToString();
-			this.label2.Text = utils.ds_translations.Tables[0].Rows[121][utils.currentLanguage].ToString();
-			this.label3.Text = utils.ds_translations.Tables[0].Rows[122][utils.currentLanguage].ToString();
-			this.button1.Text = utils.ds_translations.Tables[0].Rows[91][utils.currentLanguage].ToString();
-			this.button2.Text = utils.ds_translations.Tables[0].Rows[25][utils.currentLanguage].ToString();
-			this.checkBox1.Text = utils.ds_translations.Tables[0].Rows[123][utils.currentLanguage].ToString();
+			this.start_label.Text = utils.ds_translations.Tables[0].Rows[120][utils.currentLanguage].ToString();
+			this.minutes_label.Text = utils.ds_translations.Tables[0].Rows[121][utils.currentLanguage].ToString();
+			this.sound_label.Text = utils.ds_translations.Tables[0].Rows[122][utils.currentLanguage].ToString();
+			this.stop_button.Text = utils.ds_translations.Tables[0].Rows[91][utils.currentLanguage].ToString();
+			this.refresh_button.Text = utils.ds_translations.Tables[0].Rows[25][utils.currentLanguage].ToString();
+			this.alarm_checkBox.Text = utils.ds_translations.Tables[0].Rows[123][utils.currentLanguage].ToString();
 		}
 
 		public void getMapsInfo()
@@ -271,7 +271,7 @@ namespace WoT_Monitor
 			// always restored.
 			this.Cursor = Cursors.Default;
 			this.toolStripStatusLabel1.Text = "";
-			this.button2.Enabled = true;
+			this.refresh_button.Enabled = true;
 		}
 
 		private void start_timer_Tick(object sender, EventArgs e)
@@ -281,30 +281,30 @@ namespace WoT_Monitor
 			this.getMapsInfo();
 		}
 
-		private void button1_MouseEnter(object sender, EventArgs e)
+		private void stop_button_MouseEnter(object sender, EventArgs e)
 		{
 			((Button)sender).BackColor = Color.Red;
 		}
 
-		private void button1_MouseLeave(object sender, EventArgs e)
+		private void stop_button_MouseLeave(object sender, EventArgs e)
 		{
 			((Button)sender).BackColor = Color.Transparent;
 		}
 
-		private void checkBox1_CheckedChanged(object sender, EventArgs e)
+		private void alarm_checkBox_CheckedChanged(object sender, EventArgs e)
 		{
 			settingsManager.setSubfolder("Settings");
-			if (this.checkBox1.Checked)
+			if (this.alarm_checkBox.Checked)
 			{
 				settingsManager.write("alarm", "1");
-				this.comboBox1.Enabled = true;
-				this.button1.Enabled = true;
+				this.alarmTimeout_comboBox.Enabled = true;
+				this.stop_button.Enabled = true;
 			}
 			else
 			{
 				settingsManager.write("alarm", "0");
-				this.comboBox1.Enabled = false;
-				this.button1.Enabled = false;
+				this.alarmTimeout_comboBox.Enabled = false;
+				this.stop_button.Enabled = false;
 			}
 		}
 
@@ -317,7 +317,7 @@ namespace WoT_Monitor
 			{
 				// The item text names the file. For example, item "3" loads sounds\3.wav beside
 				// the executable.
-				string path = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\sounds\\" + this.comboBox2.SelectedItem.ToString() + ".wav";
+				string path = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\sounds\\" + this.alarmSound_comboBox.SelectedItem.ToString() + ".wav";
 				this.simpleSound = new System.Media.SoundPlayer(path);
 				this.simpleSound.PlayLooping();
 				return true;
@@ -329,7 +329,7 @@ namespace WoT_Monitor
 			}
 		}
 
-		private void button1_Click(object sender, EventArgs e)
+		private void stop_button_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -352,8 +352,8 @@ namespace WoT_Monitor
 			}
 			try
 			{
-				// button2_Click ignores its arguments, so nulls are passed.
-				this.button2_Click(null, null);
+				// refresh_button_Click ignores its arguments, so nulls are passed.
+				this.refresh_button_Click(null, null);
 			}
 			catch (Exception)
 			{
@@ -385,12 +385,12 @@ namespace WoT_Monitor
 			}
 		}
 
-		private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
+		private void alarmSound_comboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			try
 			{
 				settingsManager.setSubfolder("Settings");
-				settingsManager.write("alarmsound", this.comboBox2.SelectedIndex.ToString());
+				settingsManager.write("alarmsound", this.alarmSound_comboBox.SelectedIndex.ToString());
 				// The loop is stopped so the next play uses the newly chosen file.
 				if (this.isPlaying)
 				{
@@ -405,23 +405,23 @@ namespace WoT_Monitor
 			}
 		}
 
-		private void button2_MouseEnter(object sender, EventArgs e)
+		private void refresh_button_MouseEnter(object sender, EventArgs e)
 		{
 			((Button)sender).BackColor = Color.Red;
 		}
 
-		private void button2_MouseLeave(object sender, EventArgs e)
+		private void refresh_button_MouseLeave(object sender, EventArgs e)
 		{
 			((Button)sender).BackColor = Color.Transparent;
 		}
 
-		private void button2_Click(object sender, EventArgs e)
+		private void refresh_button_Click(object sender, EventArgs e)
 		{
 			if (wgApi.myAccountInfo != null && wgApi.myAccountInfo.clanId != null && wgApi.myAccountInfo.clanId != "" && Convert.ToInt32(wgApi.myAccountInfo.clanId) > 0)
 			{
 				this.battlesList.Clear();
 				this.dataGridView1.Rows.Clear();
-				this.button2.Enabled = false;
+				this.refresh_button.Enabled = false;
 				this.Cursor = Cursors.WaitCursor;
 				this.start_timer.Enabled = true;
 				this.toolStripStatusLabel1.Text = utils.ds_translations.Tables[0].Rows[20][utils.currentLanguage].ToString();
@@ -464,8 +464,8 @@ namespace WoT_Monitor
 					// lead before the battle, so a late tick that skips that minute still rings,
 					// and only once. For example, a lead of "10" rings for a battle 600000 ms
 					// away. A null SelectedItem converts to 0, the battle's own start minute.
-					long alarm_ms = date_ms - Convert.ToInt64(this.comboBox1.SelectedItem) * 60000L;
-					if (this.checkBox1.Checked && alarm_ms <= c_date_ms && alarm_ms > this.lastTick_ms)
+					long alarm_ms = date_ms - Convert.ToInt64(this.alarmTimeout_comboBox.SelectedItem) * 60000L;
+					if (this.alarm_checkBox.Checked && alarm_ms <= c_date_ms && alarm_ms > this.lastTick_ms)
 					{
 						try
 						{
@@ -510,13 +510,13 @@ namespace WoT_Monitor
 
 		private void min15_timer_Tick(object sender, EventArgs e)
 		{
-			this.button2_Click(null, null);
+			this.refresh_button_Click(null, null);
 		}
 
-		private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+		private void alarmTimeout_comboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			settingsManager.setSubfolder("Settings");
-			settingsManager.write("alarmtimeout", this.comboBox1.SelectedIndex.ToString());
+			settingsManager.write("alarmtimeout", this.alarmTimeout_comboBox.SelectedIndex.ToString());
 		}
 
 		protected override void Dispose(bool disposing)
@@ -542,16 +542,16 @@ namespace WoT_Monitor
 			this.start_timer = new Timer(this.components);
 			this.statusStrip1 = new StatusStrip();
 			this.toolStripStatusLabel1 = new ToolStripStatusLabel();
-			this.comboBox1 = new ComboBox();
-			this.label1 = new Label();
-			this.label2 = new Label();
-			this.checkBox1 = new CheckBox();
-			this.comboBox2 = new ComboBox();
-			this.label3 = new Label();
-			this.button1 = new Button();
+			this.alarmTimeout_comboBox = new ComboBox();
+			this.start_label = new Label();
+			this.minutes_label = new Label();
+			this.alarm_checkBox = new CheckBox();
+			this.alarmSound_comboBox = new ComboBox();
+			this.sound_label = new Label();
+			this.stop_button = new Button();
 			this.groupBox1 = new GroupBox();
 			this.play_btn = new PictureBox();
-			this.button2 = new Button();
+			this.refresh_button = new Button();
 			this.min1_timer = new Timer(this.components);
 			this.min15_timer = new Timer(this.components);
 			((ISupportInitialize)this.dataGridView1).BeginInit();
@@ -646,10 +646,10 @@ namespace WoT_Monitor
 			this.toolStripStatusLabel1.Name = "toolStripStatusLabel1";
 			this.toolStripStatusLabel1.Size = new Size(59, 17);
 			this.toolStripStatusLabel1.Text = "Loading...";
-			this.comboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
-			this.comboBox1.Enabled = false;
-			this.comboBox1.FormattingEnabled = true;
-			this.comboBox1.Items.AddRange(new object[]
+			this.alarmTimeout_comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.alarmTimeout_comboBox.Enabled = false;
+			this.alarmTimeout_comboBox.FormattingEnabled = true;
+			this.alarmTimeout_comboBox.Items.AddRange(new object[]
 			{
 				"1",
 				"2",
@@ -659,40 +659,40 @@ namespace WoT_Monitor
 				"30",
 				"60"
 			});
-			this.comboBox1.Location = new Point(214, 30);
-			this.comboBox1.Name = "comboBox1";
-			this.comboBox1.Size = new Size(45, 24);
-			this.comboBox1.TabIndex = 2;
-			this.comboBox1.SelectedIndexChanged += new EventHandler(this.comboBox1_SelectedIndexChanged);
-			this.label1.BackColor = Color.Transparent;
-			this.label1.ForeColor = Color.White;
-			this.label1.Location = new Point(124, 30);
-			this.label1.Name = "label1";
-			this.label1.Size = new Size(84, 24);
-			this.label1.TabIndex = 3;
-			this.label1.Text = "Start";
-			this.label1.TextAlign = ContentAlignment.MiddleRight;
-			this.label2.BackColor = Color.Transparent;
-			this.label2.ForeColor = Color.White;
-			this.label2.Location = new Point(265, 33);
-			this.label2.Name = "label2";
-			this.label2.Size = new Size(146, 19);
-			this.label2.TabIndex = 4;
-			this.label2.Text = "minutes before battle";
-			this.label2.TextAlign = ContentAlignment.MiddleLeft;
-			this.checkBox1.AutoSize = true;
-			this.checkBox1.BackColor = Color.Transparent;
-			this.checkBox1.ForeColor = Color.White;
-			this.checkBox1.Location = new Point(19, 34);
-			this.checkBox1.Name = "checkBox1";
-			this.checkBox1.Size = new Size(72, 20);
-			this.checkBox1.TabIndex = 5;
-			this.checkBox1.Text = "On / Off";
-			this.checkBox1.UseVisualStyleBackColor = false;
-			this.checkBox1.CheckedChanged += new EventHandler(this.checkBox1_CheckedChanged);
-			this.comboBox2.DropDownStyle = ComboBoxStyle.DropDownList;
-			this.comboBox2.FormattingEnabled = true;
-			this.comboBox2.Items.AddRange(new object[]
+			this.alarmTimeout_comboBox.Location = new Point(214, 30);
+			this.alarmTimeout_comboBox.Name = "alarmTimeout_comboBox";
+			this.alarmTimeout_comboBox.Size = new Size(45, 24);
+			this.alarmTimeout_comboBox.TabIndex = 2;
+			this.alarmTimeout_comboBox.SelectedIndexChanged += new EventHandler(this.alarmTimeout_comboBox_SelectedIndexChanged);
+			this.start_label.BackColor = Color.Transparent;
+			this.start_label.ForeColor = Color.White;
+			this.start_label.Location = new Point(124, 30);
+			this.start_label.Name = "start_label";
+			this.start_label.Size = new Size(84, 24);
+			this.start_label.TabIndex = 3;
+			this.start_label.Text = "Start";
+			this.start_label.TextAlign = ContentAlignment.MiddleRight;
+			this.minutes_label.BackColor = Color.Transparent;
+			this.minutes_label.ForeColor = Color.White;
+			this.minutes_label.Location = new Point(265, 33);
+			this.minutes_label.Name = "minutes_label";
+			this.minutes_label.Size = new Size(146, 19);
+			this.minutes_label.TabIndex = 4;
+			this.minutes_label.Text = "minutes before battle";
+			this.minutes_label.TextAlign = ContentAlignment.MiddleLeft;
+			this.alarm_checkBox.AutoSize = true;
+			this.alarm_checkBox.BackColor = Color.Transparent;
+			this.alarm_checkBox.ForeColor = Color.White;
+			this.alarm_checkBox.Location = new Point(19, 34);
+			this.alarm_checkBox.Name = "alarm_checkBox";
+			this.alarm_checkBox.Size = new Size(72, 20);
+			this.alarm_checkBox.TabIndex = 5;
+			this.alarm_checkBox.Text = "On / Off";
+			this.alarm_checkBox.UseVisualStyleBackColor = false;
+			this.alarm_checkBox.CheckedChanged += new EventHandler(this.alarm_checkBox_CheckedChanged);
+			this.alarmSound_comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.alarmSound_comboBox.FormattingEnabled = true;
+			this.alarmSound_comboBox.Items.AddRange(new object[]
 			{
 				"1",
 				"2",
@@ -700,41 +700,41 @@ namespace WoT_Monitor
 				"4",
 				"5"
 			});
-			this.comboBox2.Location = new Point(523, 30);
-			this.comboBox2.Name = "comboBox2";
-			this.comboBox2.Size = new Size(45, 24);
-			this.comboBox2.TabIndex = 6;
-			this.comboBox2.SelectedIndexChanged += new EventHandler(this.comboBox2_SelectedIndexChanged);
-			this.label3.BackColor = Color.Transparent;
-			this.label3.ForeColor = Color.White;
-			this.label3.Location = new Point(436, 30);
-			this.label3.Name = "label3";
-			this.label3.Size = new Size(81, 24);
-			this.label3.TabIndex = 7;
-			this.label3.Text = "Sound";
-			this.label3.TextAlign = ContentAlignment.MiddleRight;
-			this.button1.BackColor = Color.Transparent;
-			this.button1.Enabled = false;
-			this.button1.FlatStyle = FlatStyle.Flat;
-			this.button1.ForeColor = Color.White;
-			this.button1.Location = new Point(669, 30);
-			this.button1.Name = "button1";
-			this.button1.Size = new Size(155, 25);
-			this.button1.TabIndex = 8;
-			this.button1.Text = "Stop";
-			this.button1.UseVisualStyleBackColor = false;
-			this.button1.Click += new EventHandler(this.button1_Click);
-			this.button1.MouseEnter += new EventHandler(this.button1_MouseEnter);
-			this.button1.MouseLeave += new EventHandler(this.button1_MouseLeave);
+			this.alarmSound_comboBox.Location = new Point(523, 30);
+			this.alarmSound_comboBox.Name = "alarmSound_comboBox";
+			this.alarmSound_comboBox.Size = new Size(45, 24);
+			this.alarmSound_comboBox.TabIndex = 6;
+			this.alarmSound_comboBox.SelectedIndexChanged += new EventHandler(this.alarmSound_comboBox_SelectedIndexChanged);
+			this.sound_label.BackColor = Color.Transparent;
+			this.sound_label.ForeColor = Color.White;
+			this.sound_label.Location = new Point(436, 30);
+			this.sound_label.Name = "sound_label";
+			this.sound_label.Size = new Size(81, 24);
+			this.sound_label.TabIndex = 7;
+			this.sound_label.Text = "Sound";
+			this.sound_label.TextAlign = ContentAlignment.MiddleRight;
+			this.stop_button.BackColor = Color.Transparent;
+			this.stop_button.Enabled = false;
+			this.stop_button.FlatStyle = FlatStyle.Flat;
+			this.stop_button.ForeColor = Color.White;
+			this.stop_button.Location = new Point(669, 30);
+			this.stop_button.Name = "stop_button";
+			this.stop_button.Size = new Size(155, 25);
+			this.stop_button.TabIndex = 8;
+			this.stop_button.Text = "Stop";
+			this.stop_button.UseVisualStyleBackColor = false;
+			this.stop_button.Click += new EventHandler(this.stop_button_Click);
+			this.stop_button.MouseEnter += new EventHandler(this.stop_button_MouseEnter);
+			this.stop_button.MouseLeave += new EventHandler(this.stop_button_MouseLeave);
 			this.groupBox1.BackColor = Color.Transparent;
 			this.groupBox1.Controls.Add(this.play_btn);
-			this.groupBox1.Controls.Add(this.comboBox1);
-			this.groupBox1.Controls.Add(this.checkBox1);
-			this.groupBox1.Controls.Add(this.button1);
-			this.groupBox1.Controls.Add(this.label1);
-			this.groupBox1.Controls.Add(this.label3);
-			this.groupBox1.Controls.Add(this.label2);
-			this.groupBox1.Controls.Add(this.comboBox2);
+			this.groupBox1.Controls.Add(this.alarmTimeout_comboBox);
+			this.groupBox1.Controls.Add(this.alarm_checkBox);
+			this.groupBox1.Controls.Add(this.stop_button);
+			this.groupBox1.Controls.Add(this.start_label);
+			this.groupBox1.Controls.Add(this.sound_label);
+			this.groupBox1.Controls.Add(this.minutes_label);
+			this.groupBox1.Controls.Add(this.alarmSound_comboBox);
 			this.groupBox1.ForeColor = Color.White;
 			this.groupBox1.Location = new Point(12, 310);
 			this.groupBox1.Name = "groupBox1";
@@ -752,18 +752,18 @@ namespace WoT_Monitor
 			this.play_btn.TabIndex = 9;
 			this.play_btn.TabStop = false;
 			this.play_btn.Click += new EventHandler(this.play_btn_Click);
-			this.button2.BackColor = Color.Transparent;
-			this.button2.FlatStyle = FlatStyle.Flat;
-			this.button2.ForeColor = Color.White;
-			this.button2.Location = new Point(357, 279);
-			this.button2.Name = "button2";
-			this.button2.Size = new Size(155, 25);
-			this.button2.TabIndex = 10;
-			this.button2.Text = "Refresh";
-			this.button2.UseVisualStyleBackColor = false;
-			this.button2.Click += new EventHandler(this.button2_Click);
-			this.button2.MouseEnter += new EventHandler(this.button2_MouseEnter);
-			this.button2.MouseLeave += new EventHandler(this.button2_MouseLeave);
+			this.refresh_button.BackColor = Color.Transparent;
+			this.refresh_button.FlatStyle = FlatStyle.Flat;
+			this.refresh_button.ForeColor = Color.White;
+			this.refresh_button.Location = new Point(357, 279);
+			this.refresh_button.Name = "refresh_button";
+			this.refresh_button.Size = new Size(155, 25);
+			this.refresh_button.TabIndex = 10;
+			this.refresh_button.Text = "Refresh";
+			this.refresh_button.UseVisualStyleBackColor = false;
+			this.refresh_button.Click += new EventHandler(this.refresh_button_Click);
+			this.refresh_button.MouseEnter += new EventHandler(this.refresh_button_MouseEnter);
+			this.refresh_button.MouseLeave += new EventHandler(this.refresh_button_MouseLeave);
 			this.min1_timer.Enabled = true;
 			this.min1_timer.Interval = 60000;
 			this.min1_timer.Tick += new EventHandler(this.min1_timer_Tick);
@@ -775,7 +775,7 @@ namespace WoT_Monitor
 			this.BackgroundImage = Resources.settings_bg;
 			this.BackgroundImageLayout = ImageLayout.Stretch;
 			base.ClientSize = new Size(868, 415);
-			base.Controls.Add(this.button2);
+			base.Controls.Add(this.refresh_button);
 			base.Controls.Add(this.groupBox1);
 			base.Controls.Add(this.statusStrip1);
 			base.Controls.Add(this.dataGridView1);

@@ -91,12 +91,12 @@ namespace WoT_Monitor.Tests {
 
             Call(form, "clanBattles_toolStripMenuItem_Click", null, EventArgs.Empty);
             Assert.True(battles.Visible);
-            Call(battles, "button2_Click", null, EventArgs.Empty);
+            Call(battles, "refresh_button_Click", null, EventArgs.Empty);
             Assert.Equal(0, grid.Rows.Count);
             PumpUntil(() => grid.Rows.Count == 3);
 
-            CheckBox alarm = Get<CheckBox>(battles, "checkBox1");
-            ComboBox lead = Get<ComboBox>(battles, "comboBox1");
+            CheckBox alarm = Get<CheckBox>(battles, "alarm_checkBox");
+            ComboBox lead = Get<ComboBox>(battles, "alarmTimeout_comboBox");
             alarm.Checked = true;
             lead.SelectedIndex = 3;
             // With no sound chosen yet the loop cannot start, and nothing is left playing.
@@ -104,7 +104,7 @@ namespace WoT_Monitor.Tests {
             Call(battles, "play_btn_Click", null, EventArgs.Empty);
             Assert.Equal("WoT Monitor", caption());
             Assert.False(Get<bool>(battles, "isPlaying"));
-            Get<ComboBox>(battles, "comboBox2").SelectedIndex = 2;
+            Get<ComboBox>(battles, "alarmSound_comboBox").SelectedIndex = 2;
             Assert.Equal("1", Setting("alarm"));
             Assert.Equal("3", Setting("alarmtimeout"));
             Assert.Equal("2", Setting("alarmsound"));
@@ -132,7 +132,7 @@ namespace WoT_Monitor.Tests {
             Call(battles, "min1_timer_Tick", null, EventArgs.Empty);
             Assert.True(Get<bool>(battles, "isPlaying"));
             Assert.True(grid.Rows[0].Selected);
-            Call(battles, "button1_Click", null, EventArgs.Empty);
+            Call(battles, "stop_button_Click", null, EventArgs.Empty);
             Assert.False(Get<bool>(battles, "isPlaying"));
 
             // The user's close only hides the window; application exit closes it.
