@@ -315,9 +315,9 @@ namespace WoT_Monitor {
             this.run_button.TabIndex = 1;
             this.run_button.Text = "Run";
             this.run_button.UseVisualStyleBackColor = false;
-            this.run_button.Click += new System.EventHandler(this.button1_Click);
-            this.run_button.MouseEnter += new System.EventHandler(this.button1_MouseEnter);
-            this.run_button.MouseLeave += new System.EventHandler(this.button1_MouseLeave);
+            this.run_button.Click += new System.EventHandler(this.run_button_Click);
+            this.run_button.MouseEnter += new System.EventHandler(this.run_button_MouseEnter);
+            this.run_button.MouseLeave += new System.EventHandler(this.run_button_MouseLeave);
             // 
             // timer1
             // 

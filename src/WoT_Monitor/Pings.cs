@@ -52,8 +52,7 @@ namespace WoT_Monitor {
                     infos[availableIndexes[index]].sum += reply.RoundtripTime;
                     infos[availableIndexes[index]].capacity++;
                     // For example, sum 151 over 4 replies gives 37.75, shown as 38.
-                    Double avg_double = ((Double)infos[availableIndexes[index]].sum) / infos[availableIndexes[index]].capacity;
-                    infos[availableIndexes[index]].avg = (long)Math.Round(avg_double, 0);
+                    infos[availableIndexes[index]].avg = (long)Math.Round((Double)infos[availableIndexes[index]].sum / infos[availableIndexes[index]].capacity, 0);
                     Application.DoEvents();
                 }
             } catch (PingException) {
@@ -72,7 +71,7 @@ namespace WoT_Monitor {
             // followed by "7".
             return str.ToString().PadLeft(numOfChars, '\u2000');
         }
-        private void button1_Click(object sender, EventArgs e) {
+        private void run_button_Click(object sender, EventArgs e) {
             // Indexed by table row, not by slot, so clusterIPs must follow the same row order.
             infos = new pingInfo[utils.ds_pings.Tables[0].Rows.Count];
             strings = new String[utils.ds_pings.Tables[0].Rows.Count];
@@ -109,7 +108,7 @@ namespace WoT_Monitor {
                 return;
             }
             // Each slot runs in a single task, so every infos entry is written by one thread only.
-            System.Threading.Tasks.Parallel.For(0, numOfAvailableServers, (i) => {
+            Parallel.For(0, numOfAvailableServers, (i) => {
                 for (int j = 0; j < 256; j++) {
                     pingNext(i);
                 }
@@ -120,12 +119,12 @@ namespace WoT_Monitor {
         private void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
         }
 
-        private void button1_MouseLeave(object sender, EventArgs e) {
-            run_button.BackColor = System.Drawing.Color.Transparent;
+        private void run_button_MouseLeave(object sender, EventArgs e) {
+            run_button.BackColor = Color.Transparent;
         }
 
-        private void button1_MouseEnter(object sender, EventArgs e) {
-            run_button.BackColor = System.Drawing.Color.Red;
+        private void run_button_MouseEnter(object sender, EventArgs e) {
+            run_button.BackColor = Color.Red;
         }
         public void translateAllTexts() {
             this.Text = utils.ds_translations.Tables[0].Rows[35][utils.currentLanguage].ToString();

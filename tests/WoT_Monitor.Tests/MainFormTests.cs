@@ -114,7 +114,7 @@ namespace WoT_Monitor.Tests {
                 Control panel = Get<FlowLayoutPanel>(pings, "flowLayoutPanel1");
                 Button run = Get<Button>(pings, "run_button");
                 Assert.Equal("RU1", panel.Controls["ping0_label"].Text);
-                Call(pings, "button1_Click", null, EventArgs.Empty);
+                Call(pings, "run_button_Click", null, EventArgs.Empty);
                 Assert.False(run.Enabled);
                 PumpUntil(() => run.Enabled, 120000);
                 string text = panel.Controls["ping0_text_label"].Text;
