@@ -185,7 +185,7 @@ namespace WoT_Monitor
 				{
 					return;
 				}
-				IList<string> items = ((IEnumerable<JToken>)joMapsInfo["data"]).Select((JToken c) => (string)c["map_id"]).ToList<string>();
+				IList<string> items = joMapsInfo["data"].Select(c => (string)c["map_id"]).ToList();
 
                 foreach (string map_i in items)
 				{
@@ -196,32 +196,32 @@ namespace WoT_Monitor
 						continue;
 					}
 					// The plan data is keyed by the clan id as text.
-					JToken dataClanPlan = joClanPlan["data"][string.Format("{0}", wgApi.myAccountInfo.clanId)];
+					JToken dataClanPlan = joClanPlan["data"][wgApi.myAccountInfo.clanId];
 					// A map where the clan has no plan is skipped, so the other maps still load.
 					if (dataClanPlan == null)
 					{
 						continue;
 					}
-					for (int i = 0; i < ((IEnumerable<JToken>)dataClanPlan).Count<JToken>(); i++)
+					for (int i = 0; i < dataClanPlan.Count(); i++)
 					{
 						Battle btl = default(Battle);
-						int provincesCount = ((IEnumerable<JToken>)dataClanPlan[i]["provinces"]).Count<JToken>();
+						int provincesCount = dataClanPlan[i]["provinces"].Count();
 						btl.provinces = new string[provincesCount];
 						for (int j = 0; j < provincesCount; j++)
 						{
 							string pr_id = (string)dataClanPlan[i]["provinces"][j];
-							string jsonClanPlanInfo = wgApi.getInfo(wgApi.myAccountInfo.region, map_i, 5);
-							JObject joClanPanInfo = JObject.Parse(jsonClanPlanInfo);
-							if ((string)joClanPanInfo["status"] != "ok")
+							string jsonProvincesInfo = wgApi.getInfo(wgApi.myAccountInfo.region, map_i, 5);
+							JObject joProvincesInfo = JObject.Parse(jsonProvincesInfo);
+							if ((string)joProvincesInfo["status"] != "ok")
 							{
 								// A failed lookup leaves this province slot null.
 								continue;
 							}
-							btl.provinces[j] = (string)joClanPanInfo["data"][pr_id]["province_i18n"];
+							btl.provinces[j] = (string)joProvincesInfo["data"][pr_id]["province_i18n"];
 						}
-						btl.started = Convert.ToBoolean((object)dataClanPlan[i]["started"]);
+						btl.started = Convert.ToBoolean(dataClanPlan[i]["started"]);
 						btl.privateClanData = (string)dataClanPlan[i]["private"];
-						btl.time = Convert.ToInt64((object)dataClanPlan[i]["time"]);
+						btl.time = Convert.ToInt64(dataClanPlan[i]["time"]);
 						btl.arena = (string)dataClanPlan[i]["arenas"][0]["name"];
 						btl.arena_local = (string)dataClanPlan[i]["arenas"][0]["name_i18n"];
 						if ((string)dataClanPlan[i]["type"] == "for_province")
@@ -251,10 +251,10 @@ namespace WoT_Monitor
 						{
 							// time is in Unix seconds. For example, 1500 becomes 1500000 ms after
 							// the epoch, in UTC, before conversion to local time.
-							DateTime utc_date = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds((double)(btl.time * 1000L));
+							DateTime utc_date = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds(btl.time * 1000L);
 							DateTime local_date = utc_date.ToLocalTime();
 							theMonth = CultureInfo.CurrentCulture.DateTimeFormat.GetMonthName(local_date.Month);
-							theDate = string.Concat(new object[]{local_date.DayOfWeek,", ",theMonth," ",local_date.Day,", ",local_date.Year});
+							theDate = local_date.DayOfWeek + ", " + theMonth + " " + local_date.Day + ", " + local_date.Year;
 							// Parts are not zero-padded, so 9 h 5 min shows as "9:5".
 							theTime = local_date.TimeOfDay.Hours + ":" + local_date.TimeOfDay.Minutes;
 						}
@@ -317,14 +317,14 @@ namespace WoT_Monitor
 			{
 				// The item text names the file. For example, item "3" loads sounds\3.wav beside
 				// the executable.
-				string path = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\sounds\\" + this.alarmSound_comboBox.SelectedItem.ToString() + ".wav";
+				string path = Path.GetDirectoryName(Application.ExecutablePath) + "\\sounds\\" + this.alarmSound_comboBox.SelectedItem.ToString() + ".wav";
 				this.simpleSound = new System.Media.SoundPlayer(path);
 				this.simpleSound.PlayLooping();
 				return true;
 			}
 			catch (Exception ex)
 			{
-				System.Windows.Forms.MessageBox.Show(ex.Message, "WoT Monitor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show(ex.Message, "WoT Monitor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return false;
 			}
 		}
@@ -348,7 +348,7 @@ namespace WoT_Monitor
 			}
 			catch (Exception ex)
 			{
-				System.Windows.Forms.MessageBox.Show(ex.Message, "WoT Monitor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show(ex.Message, "WoT Monitor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 			try
 			{
@@ -381,7 +381,7 @@ namespace WoT_Monitor
 			}
 			catch (Exception ex)
 			{
-				System.Windows.Forms.MessageBox.Show(ex.Message, "WoT Monitor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show(ex.Message, "WoT Monitor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		}
 
@@ -401,7 +401,7 @@ namespace WoT_Monitor
 			}
 			catch (Exception ex)
 			{
-				System.Windows.Forms.MessageBox.Show(ex.Message, "WoT Monitor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show(ex.Message, "WoT Monitor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		}
 
@@ -449,12 +449,11 @@ namespace WoT_Monitor
 		{
 			DateTime current_date = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, 0);
 			long c_date_ms = current_date.Ticks / 10000L;
-			int i;
-			for (i = 0; i < this.battlesList.Count; i++)
+			for (int i = 0; i < this.battlesList.Count; i++)
 			{
 				if (this.battlesList[i].time != 0L)
 				{
-					DateTime utc_date = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds((double)(this.battlesList[i].time * 1000L));
+					DateTime utc_date = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds(this.battlesList[i].time * 1000L);
 					DateTime local_date = utc_date.ToLocalTime();
 					// Both times are cut to the whole minute. Ticks are 100 ns, so dividing by
 					// 10000 gives milliseconds.
@@ -500,7 +499,7 @@ namespace WoT_Monitor
 						}
 						catch (Exception ex)
 						{
-							System.Windows.Forms.MessageBox.Show(ex.Message, "WoT Monitor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+							MessageBox.Show(ex.Message, "WoT Monitor", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 						}
 					}
 				}
