@@ -457,7 +457,7 @@ namespace WoT_Monitor
                     UpdateSub(reply.RoundtripTime.ToString(), lbl);
                 }
             }
-            catch (PingException ex)
+            catch (PingException)
             {
                 UpdateSub("n/a", lbl);
             }
@@ -1165,11 +1165,11 @@ namespace WoT_Monitor
             const ushort WIDTH = 131; // for standard and HiDPI-safe skins
             const ushort WIDTH_HDPI_UNSAFE = 178; // for HiDPI-only skins
 
-            int dpi = WoT_Monitor.utils.getDpi();
+            int dpi = utils.getDpi();
             if (dpi == 96)
             {
                 // 96 dpi is the standard screen resolution, so the form gets its true width
-                this.Width = WIDTH; // 131
+                this.Width = WIDTH;
             }
             else
             {
@@ -1343,7 +1343,7 @@ namespace WoT_Monitor
 
         private void about_toolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.MessageBox.Show(this, "Copyright © 2011-2015 by Jane Doe. All rights reserved.", "WoT Monitor - Version 4.25", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(this, "Copyright © 2011-2015 by Jane Doe. All rights reserved.", "WoT Monitor - Version 4.25", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void userName_label_MouseEnter(object sender, EventArgs e)

@@ -60,17 +60,17 @@ namespace WoT_Monitor {
 		/// Groups digits in threes from the right, e.g. "1234567" becomes "1 234 567".
 		/// </summary>
 		public static String addSpaces(String str) {
-			String buff = "";
-            int buffer = 0;
+			String result = "";
+            int digits = 0;
             for (int i = str.Length - 1; i >= 0; i --) {
-                if (buffer == 3) {
-                    buff = " " + buff;
-                    buffer = 0;
+                if (digits == 3) {
+                    result = " " + result;
+                    digits = 0;
                 }
-                buff = str[i] + buff;
-                buffer++;
+                result = str[i] + result;
+                digits++;
             }
-			return buff;
+			return result;
 		}
 
 		private static void getClusterIP(int index) {
