@@ -217,11 +217,9 @@ namespace WoT_Monitor
             // The restore is over even when it raised no change event (the same index), so the
             // user's first change plays and saves like every later one.
             firstStart = false;
-            // set background image of the channel
-            string dir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "images", "radio") + Path.DirectorySeparatorChar;
             // The saved index must lie within the channel list. When it equals the current index
-            // no change event fires, so the channel image is set here as well.
-            radio_panel.BackgroundImage = Image.FromFile(dir + ((radioChannel)radioChannels_ComboBox.SelectedItem).image);
+            // no change event fires, so the channel is loaded here as well.
+            load_player();
             // get mute
             bool mute = Convert.ToBoolean(Convert.ToInt32(settingsManager.read("mute")));
             player.mute(mute);
